@@ -533,6 +533,7 @@ namespace FSC {
 			this.mnuFileExit.Name = "mnuFileExit";
 			this.mnuFileExit.Size = new System.Drawing.Size(169, 22);
 			this.mnuFileExit.Text = "Exit";
+			this.mnuFileExit.Click += new EventHandler(MnuFileExitClick);
 			// 
 			// mnuHelp
 			// 

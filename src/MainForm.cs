@@ -902,6 +902,10 @@ namespace FSC
 			// Passing true keeps the text on the clipboard after the application exits.
 			Clipboard.SetDataObject(s,true);
 		}
+		void MnuFileExitClick(object sender, EventArgs e)
+		{
+			Close();
+		}
 		void MainFormClosed(object sender, FormClosedEventArgs e)
 		{
 			Program.hMutex.Close();
